@@ -1,0 +1,1 @@
+<%@ Application Inherits="RGraph.MvcApplication" Language="C#" %>
