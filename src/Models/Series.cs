@@ -44,7 +44,7 @@ namespace RGraph.Models
             _seriesPoints = new List<DataPoint>();
         }
         /// <summary>
-        /// Throws only in that case; duplicate and null points are added as given.
+        /// Throws only when SeriesPoints is null; duplicate and null points are added as given.
         /// </summary>
         public void add(DataPoint p)
         {
